@@ -12,7 +12,7 @@ namespace UnityEngine {
         /// </summary>
         public static bool TryParseHtmlString(string htmlString, out Color color) {
             color = Color.black;
-            if (htmlString is null || htmlString.Length < 2 || htmlString[0] != '#') return false;
+            if (htmlString is null || !htmlString.StartsWith("#")) return false;
             var hex = htmlString.Substring(1);
             var digits = hex.Length == 3 || hex.Length == 4 ? 1 : hex.Length == 6 || hex.Length == 8 ? 2 : 0;
             if (digits == 0) return false;

@@ -48,7 +48,7 @@ namespace UnityEngine {
 
         public static bool operator !=(Object a, Object b) => !(a == b);
 
-        public override bool Equals(object other) => other is Object obj && this == obj;
+        public override bool Equals(object other) => ReferenceEquals(this, other); //identity: only == treats a destroyed object as null
 
         public override int GetHashCode() => base.GetHashCode();
     } //end of class Object
